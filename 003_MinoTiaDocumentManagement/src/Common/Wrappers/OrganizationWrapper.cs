@@ -1,0 +1,9 @@
+namespace MinoTia.DocumentManagement.Common.Wrappers
+{
+    public class OrganizationWrapper : EntityWrapper
+    {
+        public OrganizationWrapper()
+        {
+        }
+    }
+}

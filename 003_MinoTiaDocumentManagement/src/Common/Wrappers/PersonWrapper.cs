@@ -1,0 +1,9 @@
+namespace MinoTia.DocumentManagement.Common.Wrappers
+{
+    public class PersonWrapper : EntityWrapper
+    {
+        public PersonWrapper()
+        {
+        }
+    }
+}
