@@ -9,10 +9,8 @@ using MinoTia.HL7.ITS.ADT;
 using System.Diagnostics;
 using System.Threading;
 using MinoTia.HL7.ITS.Extension.EIS;
-using MinoTia.HL7.ITS.Policies.Access;
 using System.Xml.Serialization;
 using System.IO;
-using DocumentManagement.Xds;
 using System.Management;
 
 namespace MinoTia.DocumentManagement

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using MinoTia.HL7.ITS;
-using Minotia.PatientCare.Common;
 
 namespace MinoTia.DocumentManagement
 {

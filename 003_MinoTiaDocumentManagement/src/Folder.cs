@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Minotia.PatientCare.Common;
 using MinoTia.DocumentManagement.Interfaces;
 
 namespace MinoTia.DocumentManagement

@@ -1,5 +1,4 @@
 using System;
-using MinoTia.Win32.CTSharedInterface;
 using Minotia.Configuration;
 
 namespace MinoTia.DocumentManagement.ServiceAgent
