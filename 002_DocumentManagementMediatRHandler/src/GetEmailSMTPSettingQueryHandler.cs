@@ -17,9 +17,9 @@ namespace DocumentManagement.MediatR.Handlers
     {
         private readonly IEmailSMTPSettingRepository _emailSMTPSettingRepository;
         private readonly IMapper _mapper;
-        private readonly ILogger<GetRoleQueryHandler> _logger;
+        private readonly ILogger<GetEmailSMTPSettingQueryHandler> _logger;
 
-        public GetEmailSMTPSettingQueryHandler(IEmailSMTPSettingRepository emailSMTPSettingRepository, IMapper mapper, ILogger<GetRoleQueryHandler> logger)
+        public GetEmailSMTPSettingQueryHandler(IEmailSMTPSettingRepository emailSMTPSettingRepository, IMapper mapper, ILogger<GetEmailSMTPSettingQueryHandler> logger)
         {
             _emailSMTPSettingRepository = emailSMTPSettingRepository;
             _mapper = mapper;

@@ -20,11 +20,11 @@ namespace DocumentManagement.MediatR.Handlers
         private readonly IDocumentAuditTrailRepository _documentAuditTrailRepository;
         private readonly IUnitOfWork<DocumentContext> _uow;
         private readonly IMapper _mapper;
-        private readonly ILogger<AddDocumentToMeCommandHandler> _logger;
+        private readonly ILogger<RestoreCanceledDocumentQueryHandler> _logger;
         private readonly IHubContext<UserHub, IHubClient> _hubContext;
         private readonly IConnectionMappingRepository _connectionMappingRepository;
 
-        public RestoreCanceledDocumentQueryHandler(IDocumentRepository documentRepository, IMapper mapper, IUnitOfWork<DocumentContext> uow, UserInfoToken userInfoToken, IDocumentAuditTrailRepository documentAuditTrailRepository, ILogger<AddDocumentToMeCommandHandler> logger,
+        public RestoreCanceledDocumentQueryHandler(IDocumentRepository documentRepository, IMapper mapper, IUnitOfWork<DocumentContext> uow, UserInfoToken userInfoToken, IDocumentAuditTrailRepository documentAuditTrailRepository, ILogger<RestoreCanceledDocumentQueryHandler> logger,
         IHubContext<UserHub, IHubClient> hubContext, IConnectionMappingRepository connectionMappingRepository)
         {
             _documentRepository = documentRepository;

@@ -1,0 +1,8 @@
+namespace DocumentManagement.Data.Dto
+{
+    public class ScreenDto : ErrorStatusCode
+    {
+        public Guid Id { get; set; }
+        public string Name { get; set; }
+    }
+}
