@@ -98,32 +98,32 @@ namespace MinoTia.DocumentManagement.Common.CDA_Reports {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.de != null)) {
-                    this.de(this, new SickLeaveSectionRowChangeEvent(((SickLeaveSectionRow)(e.Row)), e.Action));
+                if ((this.SickLeaveSectionRowChanged != null)) {
+                    this.SickLeaveSectionRowChanged(this, new SickLeaveSectionRowChangeEvent(((SickLeaveSectionRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.dd != null)) {
-                    this.dd(this, new SickLeaveSectionRowChangeEvent(((SickLeaveSectionRow)(e.Row)), e.Action));
+                if ((this.SickLeaveSectionRowChanging != null)) {
+                    this.SickLeaveSectionRowChanging(this, new SickLeaveSectionRowChangeEvent(((SickLeaveSectionRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.dg != null)) {
-                    this.dg(this, new SickLeaveSectionRowChangeEvent(((SickLeaveSectionRow)(e.Row)), e.Action));
+                if ((this.SickLeaveSectionRowDeleted != null)) {
+                    this.SickLeaveSectionRowDeleted(this, new SickLeaveSectionRowChangeEvent(((SickLeaveSectionRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.df != null)) {
-                    this.df(this, new SickLeaveSectionRowChangeEvent(((SickLeaveSectionRow)(e.Row)), e.Action));
+                if ((this.SickLeaveSectionRowDeleting != null)) {
+                    this.SickLeaveSectionRowDeleting(this, new SickLeaveSectionRowChangeEvent(((SickLeaveSectionRow)(e.Row)), e.Action));
                 }
             }
             

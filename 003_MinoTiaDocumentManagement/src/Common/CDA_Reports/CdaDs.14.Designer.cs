@@ -18,24 +18,24 @@ namespace MinoTia.DocumentManagement.Common.CDA_Reports {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.jf != null)) {
-                    this.jf(this, new MedicationDispensedSectionRowChangeEvent(((MedicationDispensedSectionRow)(e.Row)), e.Action));
+                if ((this.MedicationDispensedSectionRowChanging != null)) {
+                    this.MedicationDispensedSectionRowChanging(this, new MedicationDispensedSectionRowChangeEvent(((MedicationDispensedSectionRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ji != null)) {
-                    this.ji(this, new MedicationDispensedSectionRowChangeEvent(((MedicationDispensedSectionRow)(e.Row)), e.Action));
+                if ((this.MedicationDispensedSectionRowDeleted != null)) {
+                    this.MedicationDispensedSectionRowDeleted(this, new MedicationDispensedSectionRowChangeEvent(((MedicationDispensedSectionRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.jh != null)) {
-                    this.jh(this, new MedicationDispensedSectionRowChangeEvent(((MedicationDispensedSectionRow)(e.Row)), e.Action));
+                if ((this.MedicationDispensedSectionRowDeleting != null)) {
+                    this.MedicationDispensedSectionRowDeleting(this, new MedicationDispensedSectionRowChangeEvent(((MedicationDispensedSectionRow)(e.Row)), e.Action));
                 }
             }
             

@@ -11,16 +11,16 @@ namespace MinoTia.DocumentManagement.Common.CDA_Reports {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.lm != null)) {
-                    this.lm(this, new FisaPacientRowChangeEvent(((FisaPacientRow)(e.Row)), e.Action));
+                if ((this.FisaPacientRowDeleted != null)) {
+                    this.FisaPacientRowDeleted(this, new FisaPacientRowChangeEvent(((FisaPacientRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ll != null)) {
-                    this.ll(this, new FisaPacientRowChangeEvent(((FisaPacientRow)(e.Row)), e.Action));
+                if ((this.FisaPacientRowDeleting != null)) {
+                    this.FisaPacientRowDeleting(this, new FisaPacientRowChangeEvent(((FisaPacientRow)(e.Row)), e.Action));
                 }
             }
 

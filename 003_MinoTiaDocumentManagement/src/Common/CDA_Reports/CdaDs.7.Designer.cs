@@ -217,8 +217,8 @@ namespace MinoTia.DocumentManagement.Common.CDA_Reports {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.bh != null)) {
-                    this.bh(this, new MedicationAdministrationSectionRowChangeEvent(((MedicationAdministrationSectionRow)(e.Row)), e.Action));
+                if ((this.MedicationAdministrationSectionRowChanging != null)) {
+                    this.MedicationAdministrationSectionRowChanging(this, new MedicationAdministrationSectionRowChangeEvent(((MedicationAdministrationSectionRow)(e.Row)), e.Action));
                 }
             }
             

@@ -104,8 +104,8 @@ namespace MinoTia.DocumentManagement.Common.CDA_Reports {
                 // The table-specific handler runs only after the base event and only when
                 // something is attached; the row is cast to the typed row, which holds because
                 // this table only creates rows of that type.
-                if ((this.ar != null)) {
-                    this.ar((this), new BillingSectionRowChangeEvent(((BillingSectionRow)(e.Row)), e.Action));
+                if ((this.BillingSectionRowChanged != null)) {
+                    this.BillingSectionRowChanged((this), new BillingSectionRowChangeEvent(((BillingSectionRow)(e.Row)), e.Action));
                 }
             }
 
@@ -115,16 +115,16 @@ namespace MinoTia.DocumentManagement.Common.CDA_Reports {
                 // thrown by a handler here propagates through the base data table and can stop the
                 // change.
                 base.OnRowChanging(e);
-                if ((this.aq != null)) {
-                    this.aq((this), new BillingSectionRowChangeEvent(((BillingSectionRow)(e.Row)), e.Action));
+                if ((this.BillingSectionRowChanging != null)) {
+                    this.BillingSectionRowChanging((this), new BillingSectionRowChangeEvent(((BillingSectionRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.au != null)) {
-                    this.au((this), new BillingSectionRowChangeEvent(((BillingSectionRow)(e.Row)), e.Action));
+                if ((this.BillingSectionRowDeleted != null)) {
+                    this.BillingSectionRowDeleted((this), new BillingSectionRowChangeEvent(((BillingSectionRow)(e.Row)), e.Action));
                 }
             }
 
@@ -133,8 +133,8 @@ namespace MinoTia.DocumentManagement.Common.CDA_Reports {
                 // Deleting handlers see the row while it still holds its values; by the deleted
                 // notification its current values are no longer readable.
                 base.OnRowDeleting(e);
-                if ((this.at != null)) {
-                    this.at((this), new BillingSectionRowChangeEvent(((BillingSectionRow)(e.Row)), e.Action));
+                if ((this.BillingSectionRowDeleting != null)) {
+                    this.BillingSectionRowDeleting((this), new BillingSectionRowChangeEvent(((BillingSectionRow)(e.Row)), e.Action));
                 }
             }
 

@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using Veda.HL7CDA;
-using Veda.HL7DT;
 using System.Data.SqlClient;
-using MinoTia.Plugin.Manager;
 using System.Data.Common;
 using System.Data.OleDb;
 using System.Management;
