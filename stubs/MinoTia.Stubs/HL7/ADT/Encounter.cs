@@ -73,14 +73,6 @@ namespace MinoTia.HL7.ITS.ADT
         public CE administrativeGenderCode { get; set; }
     }
 
-    /// <summary>Person name.</summary>
-    [Serializable]
-    public class PN
-    {
-        public string givenName { get; set; }
-        public string familyName { get; set; }
-    }
-
     [Serializable]
     public class PatientAllergy
     {

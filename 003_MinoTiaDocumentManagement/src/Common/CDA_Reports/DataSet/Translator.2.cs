@@ -1,13 +1,5 @@
-using Minotia.MDS.Core.Validation.ADT;
 using MinoTia.HL7.CDA;
-using MinoTia.HL7.CDA.CustomClasses;
-using MinoTia.HL7.CDA.EIS_Contracts;
-using MinoTia.HL7.CDA.Implementation.EIS.Contracts;
-using MinoTia.HL7.DataTypes;
 using MinoTia.HL7.ITS;
-using MinoTia.HL7.Services.Medical;
-using MinoTia.Licensing;
-using MinoTia.OIDGenerator;
 
 namespace MinoTia.DocumentManagement.Common.CDA_Reports.DataSet
 {

@@ -1,8 +1,5 @@
 using MinoTia.HL7.CDA;
-using MinoTia.HL7.CDA.Parser;
 using MinoTia.HL7.ITS;
-using MinoTia.PersistentStore;
-using MinoTia.DocumentManagement.Common.DataSets;
 
 namespace MinoTia.DocumentManagement.Common.CDA_Reports.DataSet
 {

@@ -1,14 +1,11 @@
 using MinoTia.HL7.CDA;
 using MinoTia.HL7.ITS;
-using MinoTia.ServerObject.CDA;
 using System.Text;
 using System.Windows.Forms;
 namespace MinoTia.DocumentManagement.Common.CDA_Reports.DataSet
 {
     using System.Linq;
 
-    using MinoTia.ADT.Contracts.Repositories;
-    using MinoTia.EIS.Contracts.Repositories;
 
     public partial class Translator
     {
