@@ -1,5 +1,9 @@
 using System;
+using System.CodeDom.Compiler;
 using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using Microsoft.CSharp;
 using MinoTia.DocumentManagement;
 using MinoTia.HL7.ITS;
 using MinoTia.HL7.ITS.ADT;
@@ -106,6 +110,23 @@ namespace MinoTia.DocumentManagement.Tests
             Assert.Equal("", context.PatientName);
             Assert.Null(context.PatientId);
             Assert.Equal("42", Assert.Single(context.RecordTargetList).extension);
+        }
+    
+        [Fact]
+        public void AssembliesResolveFromTheFoldersOfAssemblyPath()
+        {
+            string folder = Path.Combine(Environment.CurrentDirectory, "plugins", "nested");
+            Directory.CreateDirectory(folder);
+            string name = "Resolved" + Guid.NewGuid().ToString("N");
+            var options = new CompilerParameters { OutputAssembly = Path.Combine(folder, name + ".dll") };
+            var result = new CSharpCodeProvider().CompileAssemblyFromSource(options, "public class Plugin { }");
+            Assert.Empty(result.Errors);
+            new DMContext();
+
+            Assembly resolved = Assembly.Load(name + ", Version=0.0.0.0, Culture=neutral, PublicKeyToken=null");
+
+            Assert.Equal(options.OutputAssembly, resolved.Location);
+            Assert.Throws<FileNotFoundException>(() => Assembly.Load("Unknown" + name + ", Version=0.0.0.0"));
         }
     }
 }
