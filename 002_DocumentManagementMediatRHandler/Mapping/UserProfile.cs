@@ -12,8 +12,6 @@ namespace DocumentManagement.API.Mapping
             CreateMap<AddUserCommand, User>()
                 .ForMember(d => d.UserName, o => o.MapFrom(s => s.Email));
             CreateMap<User, UserDto>();
-            CreateMap<Screen, ScreenDto>();
-            CreateMap<UserNotificationDto, UserNotificationDto>();
         }
     }
 }
