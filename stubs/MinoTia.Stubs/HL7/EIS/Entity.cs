@@ -22,10 +22,6 @@ namespace MinoTia.HL7.ITS.Extension.EIS
     [Serializable]
     public class IdentifierValuePair
     {
-        public IdentifierValuePair()
-        {
-        }
-
         public IdentifierValuePair(string traitIdentifier, object traitValue)
         {
             TraitIdentifier = traitIdentifier;
