@@ -47,6 +47,10 @@ namespace DocumentManagement.MediatR.Handlers
             {
                 return new DocumentDto { StatusCode = 409, Messages = new List<string>() { "Document already exist." } };
             }
+            if (entity == null)
+            {
+                return new DocumentDto { StatusCode = 404, Messages = new List<string>() { "Document not found." } };
+            }
             request.DocumentMetaDatas = request.DocumentMetaDatas.Where(c => !string.IsNullOrWhiteSpace(c.Metatag)).ToList();
             if (entity.DocumentMetaDatas != null && request.DocumentMetaDatas != null)
             {

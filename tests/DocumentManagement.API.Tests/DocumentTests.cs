@@ -82,8 +82,11 @@ namespace DocumentManagement.API.Tests
                 documentMetaDatas = new[] { new { id = kept.Id, metatag = "a2" }, new { id = Guid.Empty, metatag = "c" } }
             });
 
+            var unknown = await api.Client.PutAsJsonAsync($"/api/document/{Guid.NewGuid()}", new { name = "Unknown" });
+
             Assert.Equal(HttpStatusCode.Conflict, clash.StatusCode);
             Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+            Assert.Equal(HttpStatusCode.NotFound, unknown.StatusCode);
             api.Use(db =>
             {
                 Assert.Equal(new[] { "a2", "c" }, db.DocumentMetaDatas.Select(c => c.Metatag).OrderBy(c => c).ToArray());
