@@ -73,6 +73,9 @@ namespace MinoTia.DocumentManagement.Tests
             Assert.True(CDAValidator.ValidateCDA(cda.ToString(), out problem));
             Assert.Null(problem);
 
+            cda.Descendants(V3 + "id").First().Add(new XAttribute(XNamespace.Xmlns + "sdtc", "urn:hl7-org:sdtc"));
+            Assert.True(CDAValidator.ValidateCDA(cda.ToString(), out problem));
+
             cda.Descendants(V3 + "observation").Last().Add(new XElement(V3 + "interpretationCode", new XAttribute("code", "H")));
 
             Assert.False(CDAValidator.ValidateCDA(cda.ToString(), out problem));

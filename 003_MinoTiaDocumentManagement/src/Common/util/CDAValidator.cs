@@ -89,7 +89,7 @@ namespace MinoTia.DocumentManagement.Common.util
                         {
                             // Namespace declaration attributes are skipped, since the serializer
                             // may emit them differently.
-                            if (oattr.Name.LocalName.Equals("xsi") || oattr.Name.LocalName.Equals("xmlns") || oattr.Name.LocalName.Equals(CDAValidator.xmlns)) continue;
+                            if (oattr.Name.LocalName.Equals("xsi") || oattr.Name.LocalName.Equals("xmlns") || oattr.Name.NamespaceName.Equals(CDAValidator.xmlns)) continue;
 
                             XAttribute nattr = null;
                             IEnumerable<XAttribute> nfattr = NAttrb.Where(xa => xa.Name.LocalName == oattr.Name.LocalName && xa.Name.LocalName == oattr.Name.LocalName);
