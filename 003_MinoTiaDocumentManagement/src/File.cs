@@ -80,10 +80,10 @@ namespace MinoTia.DocumentManagement
             {
                 // The type code may be stored as a CV or as a plain string; a CV yields its code,
                 // a string is returned as is.
-                CV cv = this._properties["typeCode"] as CV;
+                CV cv = this.GetProperty("typeCode") as CV;
 
                 if (cv == null)
-                    return this._properties["typeCode"] as string;
+                    return this.GetProperty("typeCode") as string;
 
                 return cv.code;
             }
