@@ -87,12 +87,12 @@ namespace MinoTia.DocumentManagement.Common.CDA_Reports.DataSet
         /// These lab class pairs use a numeric code under their own code system rather than LOINC,
         /// and the test-in-lab-result check compares both parts, so the system must match too.
         /// </summary>
-        private string[] _hemoleucograma = new string[] { "1", "100.100.100.10" };
-        private string[] _biochimieSange = new string[] { "2", "100.100.100.10" };
-        private string[] _MO = new string[] { "3", "100.100.100.10" };
-        private string[] _biochimieUrina = new string[] { "4", "100.100.100.10" };
-        private string[] _imagistica = new string[] { "5", "100.100.100.10" };
-        private string[] _imunologie = new string[] { "6", "100.100.100.10" };
+        private string[] _hemoleucograma = new string[] { "1", _hematoOncologieInvestigatii };
+        private string[] _biochimieSange = new string[] { "2", _hematoOncologieInvestigatii };
+        private string[] _MO = new string[] { "3", _hematoOncologieInvestigatii };
+        private string[] _biochimieUrina = new string[] { "4", _hematoOncologieInvestigatii };
+        private string[] _imagistica = new string[] { "5", _hematoOncologieInvestigatii };
+        private string[] _imunologie = new string[] { "6", _hematoOncologieInvestigatii };
 
         /// <summary>
         /// Matches when both the section code pair and the entry observation code pair are equal to
