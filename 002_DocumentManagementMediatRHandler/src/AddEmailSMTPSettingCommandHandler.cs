@@ -18,9 +18,9 @@ namespace DocumentManagement.MediatR.Handlers
         private readonly IEmailSMTPSettingRepository _emailSMTPSettingRepository;
         private readonly IUnitOfWork<DocumentContext> _uow;
         private readonly IMapper _mapper;
-        private readonly ILogger<AddEmailSMTPSettingCommand> _logger;
+        private readonly ILogger<AddEmailSMTPSettingCommandHandler> _logger;
 
-        public AddEmailSMTPSettingCommandHandler(IEmailSMTPSettingRepository emailSMTPSettingRepository, IMapper mapper, IUnitOfWork<DocumentContext> uow, ILogger<AddEmailSMTPSettingCommand> logger)
+        public AddEmailSMTPSettingCommandHandler(IEmailSMTPSettingRepository emailSMTPSettingRepository, IMapper mapper, IUnitOfWork<DocumentContext> uow, ILogger<AddEmailSMTPSettingCommandHandler> logger)
         {
             _emailSMTPSettingRepository = emailSMTPSettingRepository;
             _mapper = mapper;

@@ -22,11 +22,11 @@ namespace DocumentManagement.MediatR.Handlers
         private readonly IMapper _mapper;
         private readonly IHubContext<UserHub, IHubClient> _hubContext;
         private readonly IConnectionMappingRepository _connectionMappingRepository;
-        private readonly ILogger<RestoreDocumentQueryHandler> _logger;
+        private readonly ILogger<UpdateDocumentCommandHandler> _logger;
         private readonly UserInfoToken _userInfo;
 
         public UpdateDocumentCommandHandler(IDocumentRepository documentRepository, IMapper mapper, IUnitOfWork<DocumentContext> uow, IHubContext<UserHub, IHubClient> hubContext, IConnectionMappingRepository connectionMappingRepository,
-        ILogger<RestoreDocumentQueryHandler> logger, UserInfoToken userInfo, IDocumentAuditTrailRepository documentAuditTrailRepository)
+        ILogger<UpdateDocumentCommandHandler> logger, UserInfoToken userInfo, IDocumentAuditTrailRepository documentAuditTrailRepository)
         {
             _documentRepository = documentRepository;
             _mapper = mapper;

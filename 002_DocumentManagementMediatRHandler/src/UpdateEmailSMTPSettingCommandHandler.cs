@@ -22,11 +22,11 @@ namespace DocumentManagement.MediatR.Handlers
         private readonly IEmailSMTPSettingRepository _emailSMTPSettingRepository;
         private readonly IUnitOfWork<DocumentContext> _uow;
         private readonly IMapper _mapper;
-        private readonly ILogger<AddEmailSMTPSettingCommand> _logger;
+        private readonly ILogger<UpdateEmailSMTPSettingCommandHandler> _logger;
 
         public UpdateEmailSMTPSettingCommandHandler(IEmailSMTPSettingRepository emailSMTPSettingRepository,
             IMapper mapper, IUnitOfWork<DocumentContext> uow,
-            ILogger<AddEmailSMTPSettingCommand> logger)
+            ILogger<UpdateEmailSMTPSettingCommandHandler> logger)
         {
             _emailSMTPSettingRepository = emailSMTPSettingRepository;
             _mapper = mapper;
