@@ -68,6 +68,7 @@ namespace DocumentManagement.MediatR.Handlers
             entity.CreatedBy = entityExist.CreatedBy;
             entity.CreatedDate = entityExist.CreatedDate;
             entity.Url = entityExist.Url;
+            entity.ModifiedBy = Guid.Parse(_userInfo.Id);
             _documentRepository.Update(entity);
             _documentAuditTrailRepository.Add(new DocumentAuditTrail { Id = Guid.NewGuid(), DocumentId = entity.Id, OperationName = DocumentManagement.Data.Dto.DocumentOperation.Updated, CreatedBy = entity.ModifiedBy, CreatedDate = DateTime.UtcNow });
             if (await _uow.SaveAsync() <= 0)

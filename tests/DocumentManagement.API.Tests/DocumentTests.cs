@@ -76,7 +76,7 @@ namespace DocumentManagement.API.Tests
             var kept = dto.DocumentMetaDatas.Single(c => c.Metatag == "a");
 
             var clash = await api.Client.PutAsJsonAsync($"/api/document/{dto.Id}", new { name = "Other" });
-            var response = await api.Client.PutAsJsonAsync($"/api/document/{dto.Id}", new
+            var response = await api.ClientOf(ApiFixture.UserB).PutAsJsonAsync($"/api/document/{dto.Id}", new
             {
                 name = "Contract",
                 documentMetaDatas = new[] { new { id = kept.Id, metatag = "a2" }, new { id = Guid.Empty, metatag = "c" } }
@@ -90,7 +90,8 @@ namespace DocumentManagement.API.Tests
             api.Use(db =>
             {
                 Assert.Equal(new[] { "a2", "c" }, db.DocumentMetaDatas.Select(c => c.Metatag).OrderBy(c => c).ToArray());
-                Assert.Contains(db.DocumentAuditTrails, c => c.OperationName == DocumentOperation.Updated);
+                Assert.Contains(db.DocumentAuditTrails, c => c.OperationName == DocumentOperation.Updated && c.CreatedBy == ApiFixture.UserB);
+                Assert.Equal(ApiFixture.UserB, db.Documents.Single(c => c.Id == dto.Id).ModifiedBy);
             });
         }
 
